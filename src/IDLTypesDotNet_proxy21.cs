@@ -16,6 +16,11 @@ public class SCA_PersistenceFW_CAEData_IPFW_DotNet_Proxy :
     /// </summary>
     private unsafe SCA_PersistenceFW_CAEData_IPFWSCABin *m_inf;
 
+    public unsafe SCA_PersistenceFW_CAEData_IPFW_DotNet_Proxy (SCA_PersistenceFW_CAEData_IPFWSCABin *inf, SCADotNetBridgeEnvironment2 env) {
+        m_inf = inf;
+        m_env = env;
+    }
+
     /// <summary>
     /// Does nothing. The proxy's hold on the native interface ends only through Dispose or the
     /// finalizer, never through these calls.
@@ -76,6 +81,11 @@ public class SCA_PersistenceFW_CAEData_IPFWUndoRedo_DotNet_Proxy :
     /// </summary>
     private unsafe SCA_PersistenceFW_CAEData_IPFWUndoRedoSCABin *m_inf;
 
+    public unsafe SCA_PersistenceFW_CAEData_IPFWUndoRedo_DotNet_Proxy (SCA_PersistenceFW_CAEData_IPFWUndoRedoSCABin *inf, SCADotNetBridgeEnvironment2 env) {
+        m_inf = inf;
+        m_env = env;
+    }
+
     public virtual void addReference () {
     }
 
@@ -123,6 +133,11 @@ public class SCA_PersistenceFW_CAEData_IPersistenceSession_DotNet_Proxy :
     /// path.
     /// </summary>
     private unsafe SCA_PersistenceFW_CAEData_IPersistenceSessionSCABin *m_inf;
+
+    public unsafe SCA_PersistenceFW_CAEData_IPersistenceSession_DotNet_Proxy (SCA_PersistenceFW_CAEData_IPersistenceSessionSCABin *inf, SCADotNetBridgeEnvironment2 env) {
+        m_inf = inf;
+        m_env = env;
+    }
 
     public virtual void addReference () {
     }
@@ -173,6 +188,11 @@ public class SCA_PersistenceFW_CAEData_IObject_DotNet_Proxy :
     /// </summary>
     private unsafe SCA_PersistenceFW_CAEData_IObjectSCABin *m_inf;
 
+    public unsafe SCA_PersistenceFW_CAEData_IObject_DotNet_Proxy (SCA_PersistenceFW_CAEData_IObjectSCABin *inf, SCADotNetBridgeEnvironment2 env) {
+        m_inf = inf;
+        m_env = env;
+    }
+
     public virtual void addReference () {
     }
 
@@ -221,6 +241,11 @@ public class SCA_PersistenceFW_CAEData_IPersistentObject_DotNet_Proxy :
     /// </summary>
     private unsafe SCA_PersistenceFW_CAEData_IPersistentObjectSCABin *m_inf;
 
+    public unsafe SCA_PersistenceFW_CAEData_IPersistentObject_DotNet_Proxy (SCA_PersistenceFW_CAEData_IPersistentObjectSCABin *inf, SCADotNetBridgeEnvironment2 env) {
+        m_inf = inf;
+        m_env = env;
+    }
+
     public virtual void addReference () {
     }
 
@@ -267,6 +292,11 @@ public class SCA_PersistenceFW_CAEData_IContainer_DotNet_Proxy :
     /// Native handle owned by this proxy. Dispose or the finalizer frees it with SCARelease.
     /// </summary>
     private unsafe SCA_PersistenceFW_CAEData_IContainerSCABin *m_inf;
+
+    public unsafe SCA_PersistenceFW_CAEData_IContainer_DotNet_Proxy (SCA_PersistenceFW_CAEData_IContainerSCABin *inf, SCADotNetBridgeEnvironment2 env) {
+        m_inf = inf;
+        m_env = env;
+    }
 
     public virtual void addReference () {
     }
@@ -317,6 +347,11 @@ public class SCA_PersistenceFW_CAEData_IProject_DotNet_Proxy :
     /// </summary>
     private unsafe SCA_PersistenceFW_CAEData_IProjectSCABin *m_inf;
 
+    public unsafe SCA_PersistenceFW_CAEData_IProject_DotNet_Proxy (SCA_PersistenceFW_CAEData_IProjectSCABin *inf, SCADotNetBridgeEnvironment2 env) {
+        m_inf = inf;
+        m_env = env;
+    }
+
     public virtual void addReference () {
     }
 
@@ -364,6 +399,11 @@ public class SCA_PersistenceFW_CAEData_IRepresentation_DotNet_Proxy :
     /// </summary>
     private unsafe SCA_PersistenceFW_CAEData_IRepresentationSCABin *m_inf;
 
+    public unsafe SCA_PersistenceFW_CAEData_IRepresentation_DotNet_Proxy (SCA_PersistenceFW_CAEData_IRepresentationSCABin *inf, SCADotNetBridgeEnvironment2 env) {
+        m_inf = inf;
+        m_env = env;
+    }
+
     public virtual void addReference () {
     }
 
@@ -410,6 +450,11 @@ public class SCA_PersistenceFW_CAEData_IObjectVisitor_DotNet_Proxy :
     /// Native handle owned by this proxy. It is released on both disposal paths.
     /// </summary>
     private unsafe SCA_PersistenceFW_CAEData_IObjectVisitorSCABin *m_inf;
+
+    public unsafe SCA_PersistenceFW_CAEData_IObjectVisitor_DotNet_Proxy (SCA_PersistenceFW_CAEData_IObjectVisitorSCABin *inf, SCADotNetBridgeEnvironment2 env) {
+        m_inf = inf;
+        m_env = env;
+    }
 
     public virtual void addReference () {
     }
@@ -459,6 +504,11 @@ public class SCA_PersistenceFW_CAEData_IObjectToXMLVisitor_DotNet_Proxy :
     /// </summary>
     private unsafe SCA_PersistenceFW_CAEData_IObjectToXMLVisitorSCABin *m_inf;
 
+    public unsafe SCA_PersistenceFW_CAEData_IObjectToXMLVisitor_DotNet_Proxy (SCA_PersistenceFW_CAEData_IObjectToXMLVisitorSCABin *inf, SCADotNetBridgeEnvironment2 env) {
+        m_inf = inf;
+        m_env = env;
+    }
+
     public virtual void addReference () {
     }
 
@@ -505,6 +555,11 @@ public class SCA_PersistenceFW_CAEData_IObjectToJSONVisitor_DotNet_Proxy :
     /// Native handle owned by this proxy. It is released on both disposal paths.
     /// </summary>
     private unsafe SCA_PersistenceFW_CAEData_IObjectToJSONVisitorSCABin *m_inf;
+
+    public unsafe SCA_PersistenceFW_CAEData_IObjectToJSONVisitor_DotNet_Proxy (SCA_PersistenceFW_CAEData_IObjectToJSONVisitorSCABin *inf, SCADotNetBridgeEnvironment2 env) {
+        m_inf = inf;
+        m_env = env;
+    }
 
     public virtual void addReference () {
     }
@@ -553,6 +608,11 @@ public class SCA_PersistenceFW_CAEData_IObjectIterator_DotNet_Proxy :
     /// </summary>
     private unsafe SCA_PersistenceFW_CAEData_IObjectIteratorSCABin *m_inf;
 
+    public unsafe SCA_PersistenceFW_CAEData_IObjectIterator_DotNet_Proxy (SCA_PersistenceFW_CAEData_IObjectIteratorSCABin *inf, SCADotNetBridgeEnvironment2 env) {
+        m_inf = inf;
+        m_env = env;
+    }
+
     public virtual void addReference () {
     }
 
@@ -599,6 +659,11 @@ public class SCA_PersistenceFW_CAEData_ILookupQualifier_DotNet_Proxy :
     /// Native handle owned by this proxy. It is released on both disposal paths.
     /// </summary>
     private unsafe SCA_PersistenceFW_CAEData_ILookupQualifierSCABin *m_inf;
+
+    public unsafe SCA_PersistenceFW_CAEData_ILookupQualifier_DotNet_Proxy (SCA_PersistenceFW_CAEData_ILookupQualifierSCABin *inf, SCADotNetBridgeEnvironment2 env) {
+        m_inf = inf;
+        m_env = env;
+    }
 
     public virtual void addReference () {
     }
@@ -647,6 +712,11 @@ public class SCA_PersistenceFW_CAEData_IObjectToObjectMap_DotNet_Proxy :
     /// </summary>
     private unsafe SCA_PersistenceFW_CAEData_IObjectToObjectMapSCABin *m_inf;
 
+    public unsafe SCA_PersistenceFW_CAEData_IObjectToObjectMap_DotNet_Proxy (SCA_PersistenceFW_CAEData_IObjectToObjectMapSCABin *inf, SCADotNetBridgeEnvironment2 env) {
+        m_inf = inf;
+        m_env = env;
+    }
+
     public virtual void addReference () {
     }
 
@@ -694,6 +764,11 @@ public class SCA_PersistenceFW_CAEData_IObjectMap_DotNet_Proxy :
     /// </summary>
     private unsafe SCA_PersistenceFW_CAEData_IObjectMapSCABin *m_inf;
 
+    public unsafe SCA_PersistenceFW_CAEData_IObjectMap_DotNet_Proxy (SCA_PersistenceFW_CAEData_IObjectMapSCABin *inf, SCADotNetBridgeEnvironment2 env) {
+        m_inf = inf;
+        m_env = env;
+    }
+
     public virtual void addReference () {
     }
 
@@ -740,6 +815,11 @@ public class SCA_PersistenceFW_CAEData_ISecondaryPersistenceSession_DotNet_Proxy
     /// Native handle owned by this proxy. Dispose or the finalizer frees it with SCARelease.
     /// </summary>
     private unsafe SCA_PersistenceFW_CAEData_ISecondaryPersistenceSessionSCABin *m_inf;
+
+    public unsafe SCA_PersistenceFW_CAEData_ISecondaryPersistenceSession_DotNet_Proxy (SCA_PersistenceFW_CAEData_ISecondaryPersistenceSessionSCABin *inf, SCADotNetBridgeEnvironment2 env) {
+        m_inf = inf;
+        m_env = env;
+    }
 
     public virtual void addReference () {
     }
