@@ -38,14 +38,20 @@ public class SCA_PersistenceFW_CAEData_IPFW_DotNet_Proxy :
         if (disposing) {
             // The handle is released while m_env is still open, so the release always comes before
             // the bridge environment is closed.
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
 
             // Only the explicit Dispose path closes m_env. The finalizer never touches it, because
             // that managed object may already have been finalized.
             m_env.Close();
         } else {
             // If disposing equals false, only unmanaged resources should be disposed.
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
         }
     }
 
@@ -58,7 +64,7 @@ public class SCA_PersistenceFW_CAEData_IPFW_DotNet_Proxy :
     public sealed override void Dispose () {
         Dispose(true);
         // Comes after Dispose(true), so if Dispose(true) throws, the finalizer still runs and
-        // frees the handle. Once finalization is suppressed, SCARelease cannot run a second time
+        // frees the handle if it is not released yet. Once finalization is suppressed, SCARelease cannot run a second time
         // from the finalizer.
         System.GC.SuppressFinalize(this);
     }
@@ -97,12 +103,18 @@ public class SCA_PersistenceFW_CAEData_IPFWUndoRedo_DotNet_Proxy :
     protected virtual unsafe void Dispose(bool disposing) {
         // If disposing equals true, dispose of this object and all its managed objects.
         if (disposing) {
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
 
             m_env.Close();
         } else {
             // If disposing equals false, only unmanaged resources should be disposed.
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
         }
     }
 
@@ -150,14 +162,20 @@ public class SCA_PersistenceFW_CAEData_IPersistenceSession_DotNet_Proxy :
     protected virtual unsafe void Dispose(bool disposing) {
         // If disposing equals true, dispose of this object and all its managed objects.
         if (disposing) {
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
 
             // The environment is closed only after the handle is released, and only when disposing
             // explicitly.
             m_env.Close();
         } else {
             // If disposing equals false, only unmanaged resources should be disposed.
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
         }
     }
 
@@ -167,7 +185,7 @@ public class SCA_PersistenceFW_CAEData_IPersistenceSession_DotNet_Proxy :
 
     public sealed override void Dispose () {
         Dispose(true);
-        // Without this, the finalizer would later release an already released handle.
+        // Without this, the finalizer would later run for an already released handle.
         System.GC.SuppressFinalize(this);
     }
 }
@@ -204,12 +222,18 @@ public class SCA_PersistenceFW_CAEData_IObject_DotNet_Proxy :
     protected virtual unsafe void Dispose(bool disposing) {
         // If disposing equals true, dispose of this object and all its managed objects.
         if (disposing) {
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
 
             m_env.Close();
         } else {
             // If disposing equals false, only unmanaged resources should be disposed.
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
         }
     }
 
@@ -257,12 +281,18 @@ public class SCA_PersistenceFW_CAEData_IPersistentObject_DotNet_Proxy :
     protected virtual unsafe void Dispose(bool disposing) {
         // If disposing equals true, dispose of this object and all its managed objects.
         if (disposing) {
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
 
             m_env.Close();
         } else {
             // If disposing equals false, only unmanaged resources should be disposed.
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
         }
     }
 
@@ -309,14 +339,20 @@ public class SCA_PersistenceFW_CAEData_IContainer_DotNet_Proxy :
     protected virtual unsafe void Dispose(bool disposing) {
         // If disposing equals true, dispose of this object and all its managed objects.
         if (disposing) {
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
 
             // Closed only on the explicit path. The finalizer skips m_env because it may already
             // be finalized.
             m_env.Close();
         } else {
             // If disposing equals false, only unmanaged resources should be disposed.
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
         }
     }
 
@@ -363,12 +399,18 @@ public class SCA_PersistenceFW_CAEData_IProject_DotNet_Proxy :
     protected virtual unsafe void Dispose(bool disposing) {
         // If disposing equals true, dispose of this object and all its managed objects.
         if (disposing) {
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
 
             m_env.Close();
         } else {
             // If disposing equals false, only unmanaged resources should be disposed.
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
         }
     }
 
@@ -415,12 +457,18 @@ public class SCA_PersistenceFW_CAEData_IRepresentation_DotNet_Proxy :
     protected virtual unsafe void Dispose(bool disposing) {
         // If disposing equals true, dispose of this object and all its managed objects.
         if (disposing) {
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
 
             m_env.Close();
         } else {
             // If disposing equals false, only unmanaged resources should be disposed.
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
         }
     }
 
@@ -467,13 +515,19 @@ public class SCA_PersistenceFW_CAEData_IObjectVisitor_DotNet_Proxy :
     protected virtual unsafe void Dispose(bool disposing) {
         // If disposing equals true, dispose of this object and all its managed objects.
         if (disposing) {
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
 
             // The handle is released first, while the environment is still open.
             m_env.Close();
         } else {
             // If disposing equals false, only unmanaged resources should be disposed.
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
         }
     }
 
@@ -520,12 +574,18 @@ public class SCA_PersistenceFW_CAEData_IObjectToXMLVisitor_DotNet_Proxy :
     protected virtual unsafe void Dispose(bool disposing) {
         // If disposing equals true, dispose of this object and all its managed objects.
         if (disposing) {
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
 
             m_env.Close();
         } else {
             // If disposing equals false, only unmanaged resources should be disposed.
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
         }
     }
 
@@ -572,12 +632,18 @@ public class SCA_PersistenceFW_CAEData_IObjectToJSONVisitor_DotNet_Proxy :
     protected virtual unsafe void Dispose(bool disposing) {
         // If disposing equals true, dispose of this object and all its managed objects.
         if (disposing) {
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
 
             m_env.Close();
         } else {
             // If disposing equals false, only unmanaged resources should be disposed.
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
         }
     }
 
@@ -624,12 +690,18 @@ public class SCA_PersistenceFW_CAEData_IObjectIterator_DotNet_Proxy :
     protected virtual unsafe void Dispose(bool disposing) {
         // If disposing equals true, dispose of this object and all its managed objects.
         if (disposing) {
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
 
             m_env.Close();
         } else {
             // If disposing equals false, only unmanaged resources should be disposed.
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
         }
     }
 
@@ -676,12 +748,18 @@ public class SCA_PersistenceFW_CAEData_ILookupQualifier_DotNet_Proxy :
     protected virtual unsafe void Dispose(bool disposing) {
         // If disposing equals true, dispose of this object and all its managed objects.
         if (disposing) {
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
 
             m_env.Close();
         } else {
             // If disposing equals false, only unmanaged resources should be disposed.
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
         }
     }
 
@@ -728,12 +806,18 @@ public class SCA_PersistenceFW_CAEData_IObjectToObjectMap_DotNet_Proxy :
     protected virtual unsafe void Dispose(bool disposing) {
         // If disposing equals true, dispose of this object and all its managed objects.
         if (disposing) {
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
 
             m_env.Close();
         } else {
             // If disposing equals false, only unmanaged resources should be disposed.
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
         }
     }
 
@@ -780,12 +864,18 @@ public class SCA_PersistenceFW_CAEData_IObjectMap_DotNet_Proxy :
     protected virtual unsafe void Dispose(bool disposing) {
         // If disposing equals true, dispose of this object and all its managed objects.
         if (disposing) {
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
 
             m_env.Close();
         } else {
             // If disposing equals false, only unmanaged resources should be disposed.
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
         }
     }
 
@@ -832,13 +922,19 @@ public class SCA_PersistenceFW_CAEData_ISecondaryPersistenceSession_DotNet_Proxy
     protected virtual unsafe void Dispose(bool disposing) {
         // If disposing equals true, dispose of this object and all its managed objects.
         if (disposing) {
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
 
             // Closed only on the explicit path, after the handle has been released.
             m_env.Close();
         } else {
             // If disposing equals false, only unmanaged resources should be disposed.
-            SCARelease (m_inf);
+            if (m_inf != null) {
+                SCARelease (m_inf);
+                m_inf = null;
+            }
         }
     }
 

@@ -57,6 +57,9 @@ public unsafe class ProxyTests {
             proxies[k].Dispose ();
             Assert.False (SCADotNetBridgeEnvironment2.IsLive ((void *) inf));
             Assert.True (env.IsClosed);
+
+            // A second Dispose must not release the freed handle again.
+            proxies[k].Dispose ();
         }
     }
 
