@@ -64,8 +64,8 @@ public class SCA_PersistenceFW_CAEData_IPFW_DotNet_Proxy :
     public sealed override void Dispose () {
         Dispose(true);
         // Comes after Dispose(true), so if Dispose(true) throws, the finalizer still runs and
-        // frees the handle if it is not released yet. Once finalization is suppressed, SCARelease cannot run a second time
-        // from the finalizer.
+        // frees the handle if it is not released yet. Once finalization is suppressed, SCARelease
+        // cannot run a second time from the finalizer.
         System.GC.SuppressFinalize(this);
     }
 }
